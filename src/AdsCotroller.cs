@@ -1,0 +1,7 @@
+using UnityEngine.Advertisements;
+
+public class AdsCotroller {
+	public static void ShowAds () {
+		Advertisement.Show ();
+	}
+}
